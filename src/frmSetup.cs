@@ -29,10 +29,8 @@ namespace Rumplet
 
             if (!File.Exists(xmlSaveFile))
             {
-                // SelectedValue is matched against the string column "Value", so the int 30 may
-                // select nothing, unlike the string values read back from the file.
-                comboExpiration.SelectedValue = 30;
-                comboPickup.SelectedValue = 1;
+                comboExpiration.SelectedValue = "30";
+                comboPickup.SelectedValue = "1";
                 textPackage.Text = "DropShip-#";
                 textPastedMsg.Text = "<URL>";
             }
