@@ -142,6 +142,7 @@ namespace Rumplet
             // 
             // comboPickup
             // 
+            this.comboPickup.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboPickup.FormattingEnabled = true;
             this.comboPickup.Items.AddRange(new object[] {
             "Simple Download",
@@ -155,6 +156,7 @@ namespace Rumplet
             // 
             // comboExpiration
             // 
+            this.comboExpiration.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboExpiration.FormattingEnabled = true;
             this.comboExpiration.Items.AddRange(new object[] {
             "After Pickup",

@@ -45,10 +45,16 @@ namespace Rumplet
                 readerSettings.DtdProcessing = DtdProcessing.Prohibit;
                 readerSettings.XmlResolver = null;
 
-                // A malformed or foreign file makes Deserialize throw here before fs is closed,
-                // leaving the handle open.
-                PrefsObj = (RumpletPrefs)ser.Deserialize(XmlReader.Create(fs, readerSettings));
-                fs.Close();
+                // A malformed or foreign file makes Deserialize throw here; fs is closed all the
+                // same, so the file can be saved over.
+                try
+                {
+                    PrefsObj = (RumpletPrefs)ser.Deserialize(XmlReader.Create(fs, readerSettings));
+                }
+                finally
+                {
+                    fs.Close();
+                }
 
                 textURL.Text = PrefsObj.ExternalURL;
                 textServer.Text = PrefsObj.ServerAddress;

@@ -78,6 +78,10 @@ public class SetupTests : IDisposable
         Assert.Equal("DropShip-#", Get<TextBox>(form, "textPackage").Text);
         Assert.Equal("<URL>", Get<RichTextBox>(form, "textPastedMsg").Text);
         Assert.Equal("80", Get<TextBox>(form, "textWebPort").Text);
+        // The combos take no free text, so what they show is what OK saves.
+        var expiration = Get<ComboBox>(form, "comboExpiration");
+        expiration.Text = "2 weeks";
+        Assert.Equal("In 1 Month", expiration.Text);
 
         Get<Button>(form, "buttonOK").PerformClick();
         RumpletPrefs saved = ReadPrefs();
