@@ -310,7 +310,7 @@ namespace Rumplet
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Rumplet Setup";
-            this.Load += new System.EventHandler(this.frmPrefs_Load);
+            this.Load += new System.EventHandler(this.frmSetup_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -22,7 +22,7 @@ namespace Rumplet
             InitializeComponent();
         }
 
-        private void frmPrefs_Load(object sender, EventArgs e)
+        private void frmSetup_Load(object sender, EventArgs e)
         {
             loadExpirationCombo();
             loadPickupCombo();
