@@ -36,9 +36,9 @@ namespace Rumplet
             this.buttonS = new System.Windows.Forms.Button();
             this.labelPickupStyle = new System.Windows.Forms.Label();
             this.labelExpiration = new System.Windows.Forms.Label();
-            this.label1 = new System.Windows.Forms.Label();
+            this.labelPastedMsg = new System.Windows.Forms.Label();
             this.textPastedMsg = new System.Windows.Forms.RichTextBox();
-            this.label2 = new System.Windows.Forms.Label();
+            this.labelPassNote = new System.Windows.Forms.Label();
             this.chkUploadWebPort = new System.Windows.Forms.CheckBox();
             this.textWebPort = new System.Windows.Forms.TextBox();
             this.SuspendLayout();
@@ -229,14 +229,14 @@ namespace Rumplet
             this.labelExpiration.TabIndex = 18;
             this.labelExpiration.Text = "Expiration:";
             // 
-            // label1
+            // labelPastedMsg
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(18, 300);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(98, 13);
-            this.label1.TabIndex = 19;
-            this.label1.Text = "Pasted Message";
+            this.labelPastedMsg.AutoSize = true;
+            this.labelPastedMsg.Location = new System.Drawing.Point(18, 300);
+            this.labelPastedMsg.Name = "labelPastedMsg";
+            this.labelPastedMsg.Size = new System.Drawing.Size(98, 13);
+            this.labelPastedMsg.TabIndex = 19;
+            this.labelPastedMsg.Text = "Pasted Message";
             // 
             // textPastedMsg
             // 
@@ -247,14 +247,14 @@ namespace Rumplet
             this.textPastedMsg.TabIndex = 20;
             this.textPastedMsg.Text = "";
             // 
-            // label2
+            // labelPassNote
             // 
-            this.label2.Font = new System.Drawing.Font("Verdana", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label2.Location = new System.Drawing.Point(123, 129);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(162, 46);
-            this.label2.TabIndex = 21;
-            this.label2.Text = "The password may be left blank and supplied every time Rumpus is run.";
+            this.labelPassNote.Font = new System.Drawing.Font("Verdana", 6.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelPassNote.Location = new System.Drawing.Point(123, 129);
+            this.labelPassNote.Name = "labelPassNote";
+            this.labelPassNote.Size = new System.Drawing.Size(162, 46);
+            this.labelPassNote.TabIndex = 21;
+            this.labelPassNote.Text = "The password may be left blank and supplied every time Rumpus is run.";
             // 
             // chkUploadWebPort
             // 
@@ -281,12 +281,12 @@ namespace Rumplet
             this.ClientSize = new System.Drawing.Size(297, 432);
             this.Controls.Add(this.textWebPort);
             this.Controls.Add(this.chkUploadWebPort);
-            this.Controls.Add(this.label2);
+            this.Controls.Add(this.labelPassNote);
             this.Controls.Add(this.textPastedMsg);
             this.Controls.Add(this.buttonS);
             this.Controls.Add(this.buttonF);
             this.Controls.Add(this.buttonU);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.labelPastedMsg);
             this.Controls.Add(this.comboExpiration);
             this.Controls.Add(this.labelExpiration);
             this.Controls.Add(this.comboPickup);
@@ -331,12 +331,12 @@ namespace Rumplet
         private System.Windows.Forms.ComboBox comboPickup;
         private System.Windows.Forms.Label labelExpiration;
         private System.Windows.Forms.ComboBox comboExpiration;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label labelPastedMsg;
         private System.Windows.Forms.Button buttonU;
         private System.Windows.Forms.Button buttonF;
         private System.Windows.Forms.Button buttonS;
         private System.Windows.Forms.RichTextBox textPastedMsg;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label labelPassNote;
         private System.Windows.Forms.CheckBox chkUploadWebPort;
         private System.Windows.Forms.TextBox textWebPort;
     }
