@@ -15,7 +15,7 @@ namespace Rumplet
 
         public frmSetup()
         {
-            appDataFolder = System.Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+            appDataFolder = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
 
             xmlSaveFile = appDataFolder + "\\rumpletPrefs.xml";
 
@@ -34,7 +34,7 @@ namespace Rumplet
                 textPackage.Text = "DropShip-#";
                 textPastedMsg.Text = "<URL>";
             }
-            else 
+            else
             {
                 RumpletPrefs PrefsObj = new RumpletPrefs();
                 FileStream fs = new FileStream(xmlSaveFile, FileMode.Open, FileAccess.Read, FileShare.Read);
@@ -61,9 +61,9 @@ namespace Rumplet
                 textUser.Text = PrefsObj.Username;
                 textPass.Text = PrefsObj.Password;
                 textPackage.Text = PrefsObj.PackageName;
-                 // The flag is stored as the string "YES" or "NO"; any other value reads as
-                 // unchecked.
-                 if (PrefsObj.UploadWebPort == "YES")
+                // The flag is stored as the string "YES" or "NO"; any other value reads as
+                // unchecked.
+                if (PrefsObj.UploadWebPort == "YES")
                     chkUploadWebPort.Checked = true;
                 else
                     chkUploadWebPort.Checked = false;
@@ -93,7 +93,7 @@ namespace Rumplet
         {
             RumpletPrefs PrefsSave = new RumpletPrefs();
 
-            if (!textURL.Text.EndsWith("/"))  //** Append a final slash when needed 
+            if (!textURL.Text.EndsWith("/"))  //** Append a final slash when needed
                 textURL.Text += "/";
             PrefsSave.ExternalURL = textURL.Text;
 
@@ -216,6 +216,4 @@ namespace Rumplet
             comboPickup.ValueMember = "Value";
         }
     }
-
-    
 }
